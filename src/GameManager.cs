@@ -72,10 +72,10 @@ public class GameManager : MonoBehaviour
 	IEnumerator Loading ()
 	{
 		GoogleAnalytics.instance.LogEvent ("LoadingStart", "Start of process of loading");
-		// Runs while value <= loadingMaxValue, so the final pass can overshoot; e.g. max 100 at 30
+		// Runs while value < loadingMaxValue, so the final pass can overshoot; e.g. max 100 at 30
 		// per second gives 30, 60, 90, 120, starting CrashApp once at 120. With valuePerSecond 0
 		// or less it never ends.
-		while (value <= loadingMaxValue) {
+		while (value < loadingMaxValue) {
 			value += valuePerSecond;
 			loadingText.gameObject.PunchScale (new Vector3 (0.3F, 0.3F, 0), 1, 0);
 			// Each pass adds another endless rotate tween to the icon.
